@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace Entities.Common
+{
+    public static class HelpersTools
+    {
+        public static IEnumerable<T> ToAtom<T>(this T element)
+        {
+            yield return element;
+        }
+        public static IEnumerable<ErrorCode> GetErrorCode(this ErrorId errorId, string message)
+        {
+            var errorCode = new Entities.Common.ErrorCode();
+            errorCode.ErrorMessage = message;
+            errorCode.ErrorId = errorId;
+            return errorCode.ToAtom();
+        }
+        
+        public static bool  IsNull (Entity entity)
+        {
+            bool isNull = true;
+            if (entity is  null)
+            {
+                 isNull = true;
+            } else {
+                isNull = false;
+            }
+
+            return isNull;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace Entities.Common
+{
+    public class OperationResult
+    {
+        public OperationResult()
+        {
+        }
+
+        public virtual bool Result { get; set; }
+
+        public virtual IEnumerable<ErrorCode> ErrorCodes { get; set; }
+    }
+
+    public class OperationResult<T> : OperationResult
+    {
+        public OperationResult()
+        {
+        }
+
+        public T Data { get; set; }
+    }
+}
