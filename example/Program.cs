@@ -22,26 +22,19 @@ namespace Example
             Console.WriteLine("Messages:" + validation.Messages);
 
             var operation = new OperationResult<FindIdResponse> { Result = validation.IsOk };
+            Console.WriteLine("Result: " + operation.Result);
             if (validation.IsOk)
             {
                 operation.Data = new FindIdResponse();
                 operation.Data.ValueCollection.Add(new Asset { nId = 1, SerialNumber = "SN-001", Tag = "TAG-001" });
-            }
-            else
-            {
-                operation.ErrorCodes = ErrorId.EntityValidation.GetErrorCode(validation.Messages);
-            }
-
-            Console.WriteLine("Result: " + operation.Result);
-            if (operation.Data != null)
-            {
                 foreach (var asset in operation.Data.ValueCollection)
                 {
                     Console.WriteLine("Asset " + asset.nId + ": " + asset.SerialNumber + " " + asset.Tag);
                 }
             }
-            if (operation.ErrorCodes != null)
+            else
             {
+                operation.ErrorCodes = ErrorId.EntityValidation.GetErrorCode(validation.Messages);
                 foreach (var errorCode in operation.ErrorCodes)
                 {
                     Console.WriteLine("Error " + errorCode.ErrorId + ":" + errorCode.ErrorMessage);
