@@ -16,17 +16,9 @@ namespace Entities.Common
             return errorCode.ToAtom();
         }
         
-        public static bool  IsNull (Entity entity)
+        public static bool IsNull(Entity entity)
         {
-            bool isNull = true;
-            if (entity is  null)
-            {
-                 isNull = true;
-            } else {
-                isNull = false;
-            }
-
-            return isNull;
+            return entity is null;
         }
     }
 }
