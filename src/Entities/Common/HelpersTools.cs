@@ -10,7 +10,7 @@ namespace Entities.Common
         }
         public static IEnumerable<ErrorCode> GetErrorCode(this ErrorId errorId, string message)
         {
-            var errorCode = new Entities.Common.ErrorCode();
+            var errorCode = new ErrorCode();
             errorCode.ErrorMessage = message;
             errorCode.ErrorId = errorId;
             return errorCode.ToAtom();
